@@ -12,6 +12,7 @@ namespace NurseRostering.Database
             // writable or caching fails.
             string assemblyFolder = Path.GetDirectoryName(this.GetType().Assembly.Location);
             this.SetModelStore((DbModelStore)new DefaultDbModelStore(assemblyFolder));
+            this.SetDatabaseInitializer(new SchemaInitializer());
         }
     }
 }

@@ -91,6 +91,10 @@ namespace NurseRostering.GUI
                     break;
                 case 3: /* Tbl_Employees */
                     dgEdit.DataSource = (from x in nrdb.Employees select x).OrderBy(x => x.ID).ToList();
+                    // Mono makes no column for the byte[] photo, which is column 12 below; a null
+                    // photo is left unpainted.
+                    if (dgEdit.Columns.Count < 13) dgEdit.Columns.Add(new DataGridViewImageColumn { DataPropertyName = "photo" });
+                    dgEdit.CellFormatting += (s, ev) => { if (ev.Value == null) ev.FormattingApplied = true; };
                     dgEdit.Columns[0].ReadOnly = true;
                     dgEdit.Columns[1].ReadOnly = true;
                     dgEdit.Columns[3].ReadOnly = true;

@@ -118,6 +118,10 @@ namespace NurseRostering.GUI
             dgDayOnReq.DataSource = Day_On_Requests;
             dgDayOffReq.DataSource = Day_Off_Requests;
             dgEmployees.DataSource = Employees;
+            // Mono makes no column for the byte[] photo, which the column settings below take as
+            // column 12; a null photo is left unpainted.
+            if (dgEmployees.Columns.Count < 13) dgEmployees.Columns.Add(new DataGridViewImageColumn { DataPropertyName = "photo" });
+            dgEmployees.CellFormatting += (s, ev) => { if (ev.Value == null) ev.FormattingApplied = true; };
             dgSkills.DataSource = Available_Skills;
             dgPatterns.DataSource = Patterns;
             dgSchedulingPeriod.DataSource = Scheduling_Periods;

@@ -14,6 +14,8 @@ namespace NurseRostering.InputData
         [Required]
         public string name { get; set; } = "";
         [Required]
+        public int contractID { get; set; }
+        [Required]
         public string amka { get; set; } = "";
         [Required]
         public string afm { get; set; } = "";
@@ -29,8 +31,6 @@ namespace NurseRostering.InputData
         [Required]
         public string email { get; set; } = "";
 
-        [Required]
-        public int contractID { get; set; }
         [Required]
         public int numberOfSkills { get; set; } = 0;
 

@@ -9,12 +9,12 @@ namespace NurseRostering.InputData
         [Key]
         public int ID { get; set; }
         [Required]
-        public string ShiftType{ get; set; }
-        [Required]
         public int weight { get; set; } = 1;
 
         [Required]
         public int NumberOfShiftTypes { get; set; } = 0;
+        [Required]
+        public string ShiftType{ get; set; }
 
         /// <summary>
         /// This field is not read by ToString.

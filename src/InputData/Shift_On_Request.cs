@@ -10,8 +10,6 @@ namespace NurseRostering.InputData
         public int ID { get; set; } = -1;
         [Required]
         public DateTime date { get; set; }
-        [Required]
-        public int employeeID { get; set; }
         /// <summary>
         /// This is a string, so its value is never checked as a number before it is written.
         /// </summary>
@@ -19,6 +17,8 @@ namespace NurseRostering.InputData
         public string weight { get; set; } = "";
         [Required]
         public string ShiftTypeID { get; set; } = "";
+        [Required]
+        public int employeeID { get; set; }
 
         private string komma = ", ";
 
