@@ -1,0 +1,98 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NurseRostering.Database;
+using NurseRostering.GUI;
+using NurseRostering.InputData;
+using Xunit;
+
+namespace NurseRostering.Tests
+{
+    public class EmployeeScreenTests
+    {
+        static void Fill(frmEmployee form, string name, string afm)
+        {
+            string[] values = { name, "01017012345", afm, "Οδός 1", "Αθήνα", "10000", "6900000000", "", "a@b.gr" };
+            string[] boxes = { "txtName", "txtAmka", "txtAfm", "txtAddress", "txtCity", "txtTk", "txtMobile", "txtPhone", "txtEmail" };
+            for (int i = 0; i < boxes.Length; i++) Ui.Get<TextBox>(form, boxes[i]).Text = values[i];
+        }
+
+        [Fact]
+        public void SavesANurseWithHerContractSkillsAndPhoto()
+        {
+            TestDb.Reset();
+            int contractID;
+            using (var nrdb = new NurseRosteringDB())
+            {
+                nrdb.Contracts.Add(new Contract { description = "Full" });
+                var part = nrdb.Contracts.Add(new Contract { description = "Part" });
+                nrdb.Available_Skills.Add(new Available_Skill { skill = "Head" });
+                nrdb.Available_Skills.Add(new Available_Skill { skill = "Nurse" });
+                nrdb.SaveChanges();
+                contractID = part.ID;
+            }
+            string image = Path.GetTempFileName();
+            using (var bmp = new Bitmap(4, 4)) bmp.Save(image, ImageFormat.Png);
+
+            var form = new frmEmployee();
+            form.Show();
+            Fill(form, "Μαρία Π.", "123456789");
+            Ui.Get<ComboBox>(form, "cbContract").SelectedItem = "Part";
+            var skills = Ui.Get<CheckedListBox>(form, "clbSkills");
+            skills.SetItemChecked(skills.Items.IndexOf("Head"), true);
+            skills.SetItemChecked(skills.Items.IndexOf("Nurse"), true);
+            form.LoadPhoto(image);
+            var texts = Ui.Answer(() => Ui.Call(form, "btnSave_Click"));
+            Assert.Equal(new[] { "Ο υπάλληλος καταχωρήθηκε επιτυχώς." }, texts);
+            Assert.Equal("", Ui.Get<TextBox>(form, "txtName").Text);
+            form.Close();
+
+            using (var nrdb = new NurseRosteringDB())
+            {
+                Employee e = nrdb.Employees.Single();
+                Assert.Equal(contractID, e.contractID);
+                Assert.Equal(2, e.numberOfSkills);
+                Assert.Equal(File.ReadAllBytes(image), e.photo);
+                Assert.Equal(new[] { "Head", "Nurse" }, nrdb.EmployeeSkills.Where(s => s.employeeID == 123456789).Select(s => s.de3iotexnia).OrderBy(s => s).ToArray());
+                Assert.Equal(e.ID + ", " + e.ID + ", " + contractID + ", 2, Head Nurse;", e.DataForInputFile());
+            }
+        }
+
+        [Fact]
+        public void RefusesAnEmptyFieldNoContractAnAfmThatIsNoNumberAndAStoredAfm()
+        {
+            TestDb.Reset();
+            using (var nrdb = new NurseRosteringDB())
+            {
+                nrdb.Contracts.Add(new Contract { description = "Full" });
+                nrdb.Employees.Add(new Employee { name = "Άννα", afm = "111", amka = "1", dieu8unsi = "1", poli = "1", tk = "1", kinito = "1", email = "1" });
+                nrdb.SaveChanges();
+            }
+            var form = new frmEmployee();
+            form.Show();
+            var contract = Ui.Get<ComboBox>(form, "cbContract");
+
+            Fill(form, "", "222");
+            contract.SelectedIndex = 0;
+            Assert.Contains("υποχρεωτικά", Ui.Answer(() => Ui.Call(form, "btnSave_Click")).Single());
+            Assert.True(Ui.Get<TextBox>(form, "txtName").Focused);
+
+            Fill(form, "Ελένη", "222");
+            contract.SelectedIndex = -1;
+            Assert.Contains("συμβόλαιο", Ui.Answer(() => Ui.Call(form, "btnSave_Click")).Single());
+
+            contract.SelectedIndex = 0;
+            Ui.Get<TextBox>(form, "txtAfm").Text = "12a";
+            Assert.Contains("ακέραιος", Ui.Answer(() => Ui.Call(form, "btnSave_Click")).Single());
+
+            Ui.Get<TextBox>(form, "txtAfm").Text = "111";
+            Assert.Contains("Α.Φ.Μ.", Ui.Answer(() => Ui.Call(form, "btnSave_Click")).Single());
+            form.Close();
+
+            using (var nrdb = new NurseRosteringDB())
+                Assert.Equal(1, nrdb.Employees.Count());
+        }
+    }
+}
