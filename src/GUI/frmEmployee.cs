@@ -52,8 +52,9 @@ namespace NurseRostering.GUI
         /// </summary>
         public void LoadPhoto(string fileName)
         {
-            photo = File.ReadAllBytes(fileName);
-            pbPhoto.Image = Image.FromStream(new MemoryStream(photo));
+            byte[] bytes = File.ReadAllBytes(fileName);
+            pbPhoto.Image = Image.FromStream(new MemoryStream(bytes));
+            photo = bytes;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,7 +32,7 @@ namespace NurseRostering.Tests
                 contractID = part.ID;
             }
             string image = Path.GetTempFileName();
-            using (var bmp = new Bitmap(4, 4)) bmp.Save(image, ImageFormat.Png);
+            File.WriteAllBytes(image, TestDb.Png());
 
             var form = new frmEmployee();
             form.Show();

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,6 +26,19 @@ namespace NurseRostering.Tests
             string folder = Path.Combine(Path.GetTempPath(), "NurseRosteringTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+        }
+
+        /// <summary>
+        /// A small image, as a photo file holds it.
+        /// </summary>
+        public static byte[] Png()
+        {
+            using (var bmp = new Bitmap(4, 4))
+            using (var ms = new MemoryStream())
+            {
+                bmp.Save(ms, ImageFormat.Png);
+                return ms.ToArray();
+            }
         }
 
         public static void Reset()
