@@ -127,7 +127,7 @@ namespace NurseRostering.GUI
             this.lblAward.Location = new System.Drawing.Point(6, 68);
             this.lblAward.Name = "lblAward";
             this.lblAward.TabIndex = 8;
-            this.lblAward.Text = "Απονέμεται η επιλεγμένη ειδικότητα του καταλόγου.";
+            this.lblAward.Text = "Επιλογή ειδικότητας από τον κατάλογο.";
             // 
             // btnAward
             // 
