@@ -40,10 +40,12 @@ namespace NurseRostering.GUI
 
         /// <summary>
         /// This handler is also wired to this form's FormClosing event, so closing the main window
-        /// ends the application the same way this button does.
+        /// ends the application the same way this button does. Mono's Application.Exit raises
+        /// FormClosing again while it closes the forms, so the handler unhooks itself first.
         /// </summary>
         private void btnExit_Click(object sender, EventArgs e)
         {
+            FormClosing -= btnExit_Click;
             //Garbage collecting
             GC.Collect();
             Application.Exit();

@@ -32,5 +32,26 @@ namespace NurseRostering.Tests
             }
             main.Dispose();
         }
+
+        /// <summary>
+        /// Closing is raised before FormClosing, whose handler is the exit button's: a second
+        /// Closing means Application.Exit came back through that handler, and the throw ends the
+        /// recursion. The first is cancelled, so the exit stops there and leaves this test run going.
+        /// </summary>
+        [Fact]
+        public void TheExitButtonAsksTheFormsToCloseOnce()
+        {
+            var main = new frmMain();
+            main.Show();
+            int closings = 0;
+            main.Closing += (s, e) =>
+            {
+                if (++closings > 1) throw new InvalidOperationException("Application.Exit re-entered the exit handler");
+                e.Cancel = true;
+            };
+            Ui.Call(main, "btnExit_Click");
+            Assert.Equal(1, closings);
+            main.Dispose();
+        }
     }
 }
