@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using NurseRostering.Database;
@@ -37,8 +38,14 @@ namespace NurseRostering.Tests
                 nrdb.Shift_Types.Add(new Shift_Type { tipos = "N", description = "Night", startTime = "22:00:00", endTime = "06:00:00" });
                 nrdb.Contracts.Add(new Contract { description = "Full" });
                 nrdb.Contracts.Add(new Contract { description = "Part" });
-                nrdb.Employees.Add(new Employee { name = "Άννα", afm = "111", amka = "1", dieu8unsi = "1", poli = "1", tk = "1", kinito = "1", email = "1", photo = TestDb.Png() });
-                nrdb.Employees.Add(new Employee { name = "Ελένη", afm = "222", amka = "2", dieu8unsi = "2", poli = "2", tk = "2", kinito = "2", email = "2" });
+                nrdb.Employees.Add(new Employee { name = "Άννα", afm = "111", amka = "1", dieu8unsi = "1", poli = "1", tk = "1", kinito = "1", email = "1", photo = TestDb.Png(),
+                    Empl_Des_Days_Off = { new Day_Off_Request { date = new DateTime(2026, 12, 19), weight = "3" } } });
+                // Her requests go with her when she is deleted below.
+                nrdb.Employees.Add(new Employee { name = "Ελένη", afm = "222", amka = "2", dieu8unsi = "2", poli = "2", tk = "2", kinito = "2", email = "2",
+                    Empl_Des_Days_On = { new Day_On_Request { date = new DateTime(2026, 12, 20), weight = "4" } },
+                    Empl_Des_Days_Off = { new Day_Off_Request { date = new DateTime(2026, 12, 20), weight = "4" } },
+                    Empl_Des_Shifts_On = { new Shift_On_Request { date = new DateTime(2026, 12, 21), ShiftTypeID = "D", weight = "4" } },
+                    Empl_Des_Shifts_Off = { new Shift_Off_Request { date = new DateTime(2026, 12, 22), ShiftTypeID = "N", weight = "4" } } });
                 nrdb.EmployeeSkills.Add(new Skill { de3iotexnia = "Head", employeeID = 111 });
                 nrdb.SaveChanges();
             }
@@ -75,7 +82,10 @@ namespace NurseRostering.Tests
             {
                 Assert.Equal("Morning", nrdb.Shift_Types.Single().description);
                 Assert.Equal(1, nrdb.Contracts.Single().switch_singleAssignmentPerDay);
-                Assert.Equal("Οδός 2", nrdb.Employees.Single().dieu8unsi);
+                Employee anna = nrdb.Employees.Single();
+                Assert.Equal("Οδός 2", anna.dieu8unsi);
+                Assert.Equal(anna.ID + ", 2026-12-19, 3;", nrdb.Day_Off_Requests.Single().ToString());
+                Assert.Equal(0, nrdb.Day_On_Requests.Count() + nrdb.Shift_On_Requests.Count() + nrdb.Shift_Off_Requests.Count());
                 Assert.Equal(0, nrdb.EmployeeSkills.Count());
             }
         }
