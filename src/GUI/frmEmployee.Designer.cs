@@ -49,8 +49,6 @@ namespace NurseRostering.GUI
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.lblContract = new System.Windows.Forms.Label();
             this.cbContract = new System.Windows.Forms.ComboBox();
-            this.lblSkills = new System.Windows.Forms.Label();
-            this.clbSkills = new System.Windows.Forms.CheckedListBox();
             this.lblPhoto = new System.Windows.Forms.Label();
             this.pbPhoto = new System.Windows.Forms.PictureBox();
             this.btnPhoto = new System.Windows.Forms.Button();
@@ -211,23 +209,6 @@ namespace NurseRostering.GUI
             this.cbContract.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbContract.FormattingEnabled = true;
             // 
-            // lblSkills
-            // 
-            this.lblSkills.AutoSize = true;
-            this.lblSkills.Location = new System.Drawing.Point(350, 15);
-            this.lblSkills.Name = "lblSkills";
-            this.lblSkills.TabIndex = 20;
-            this.lblSkills.Text = "Ειδικότητες";
-            // 
-            // clbSkills
-            // 
-            this.clbSkills.Location = new System.Drawing.Point(350, 33);
-            this.clbSkills.Name = "clbSkills";
-            this.clbSkills.Size = new System.Drawing.Size(200, 214);
-            this.clbSkills.TabIndex = 21;
-            this.clbSkills.CheckOnClick = true;
-            this.clbSkills.FormattingEnabled = true;
-            // 
             // lblPhoto
             // 
             this.lblPhoto.AutoSize = true;
@@ -285,8 +266,6 @@ namespace NurseRostering.GUI
             this.Controls.Add(this.btnPhoto);
             this.Controls.Add(this.pbPhoto);
             this.Controls.Add(this.lblPhoto);
-            this.Controls.Add(this.clbSkills);
-            this.Controls.Add(this.lblSkills);
             this.Controls.Add(this.cbContract);
             this.Controls.Add(this.lblContract);
             this.Controls.Add(this.txtEmail);
@@ -341,8 +320,6 @@ namespace NurseRostering.GUI
         private System.Windows.Forms.TextBox txtEmail;
         private System.Windows.Forms.Label lblContract;
         private System.Windows.Forms.ComboBox cbContract;
-        private System.Windows.Forms.Label lblSkills;
-        private System.Windows.Forms.CheckedListBox clbSkills;
         private System.Windows.Forms.Label lblPhoto;
         private System.Windows.Forms.PictureBox pbPhoto;
         private System.Windows.Forms.Button btnPhoto;

@@ -10,7 +10,7 @@ using NurseRostering.InputData;
 namespace NurseRostering.GUI
 {
     /// <summary>
-    /// Kataxwrhsh enos neou nosokomou me to symbolaio, tis eidikothtes kai th fwtografia tou
+    /// Kataxwrhsh enos neou nosokomou me to symbolaio kai th fwtografia tou
     /// </summary>
     public partial class frmEmployee : Form
     {
@@ -33,8 +33,6 @@ namespace NurseRostering.GUI
             ListOfContracts = nrdb.Contracts.OrderBy(x => x.ID).ToList();
             foreach (Contract c in ListOfContracts)
                 cbContract.Items.Add(c.description);
-            foreach (string s in nrdb.Available_Skills.OrderBy(x => x.skill).Select(x => x.skill).ToList())
-                clbSkills.Items.Add(s);
         }
 
         private void btnPhoto_Click(object sender, EventArgs e)
@@ -86,7 +84,7 @@ namespace NurseRostering.GUI
                 txtAfm.Focus();
                 return;
             }
-            string afmText = afm.ToString();
+            string afmText = txtAfm.Text.Trim();
             if (nrdb.Employees.Count(x => x.afm == afmText) > 0)
             {
                 MessageBox.Show("Υπάρχει ήδη υπάλληλος με αυτόν τον Α.Φ.Μ. στη βάση δεδομένων.", "NurseRostering",
@@ -108,11 +106,8 @@ namespace NurseRostering.GUI
                 empl.kinito = txtMobile.Text.Trim();
                 empl.tilefwno = txtPhone.Text.Trim();
                 empl.email = txtEmail.Text.Trim();
-                empl.numberOfSkills = clbSkills.CheckedItems.Count;
                 empl.photo = photo;
                 nrdb.Employees.Add(empl);
-                foreach (object skill in clbSkills.CheckedItems)
-                    nrdb.EmployeeSkills.Add(new Skill { de3iotexnia = skill.ToString(), employeeID = afm });
                 nrdb.SaveChanges();
                 MessageBox.Show("Ο υπάλληλος καταχωρήθηκε επιτυχώς.", "NurseRostering",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -128,8 +123,6 @@ namespace NurseRostering.GUI
             foreach (TextBox t in new[] { txtName, txtAmka, txtAfm, txtAddress, txtCity, txtTk, txtMobile, txtPhone, txtEmail })
                 t.Clear();
             cbContract.SelectedIndex = -1;
-            foreach (int i in clbSkills.CheckedIndices.Cast<int>().ToList())
-                clbSkills.SetItemChecked(i, false);
             photo = null;
             pbPhoto.Image = null;
             txtName.Focus();

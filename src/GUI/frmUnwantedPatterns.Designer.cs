@@ -114,9 +114,9 @@ namespace NurseRostering.GUI
             // 
             // btnExit
             // 
-            this.btnExit.Location = new System.Drawing.Point(80, 149);
+            this.btnExit.Location = new System.Drawing.Point(80, 135);
             this.btnExit.Name = "btnExit";
-            this.btnExit.Size = new System.Drawing.Size(140, 44);
+            this.btnExit.Size = new System.Drawing.Size(140, 58);
             this.btnExit.TabIndex = 7;
             this.btnExit.Text = "Επιστροφή στο μενού διαχείρισης βαρδιών";
             this.btnExit.UseVisualStyleBackColor = true;

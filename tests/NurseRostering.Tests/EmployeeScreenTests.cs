@@ -18,7 +18,7 @@ namespace NurseRostering.Tests
         }
 
         [Fact]
-        public void SavesANurseWithHerContractSkillsAndPhoto()
+        public void SavesANurseWithHerContractAfmAsTypedAndPhotoAndTheSkillsScreenAwardsHerASkill()
         {
             TestDb.Reset();
             int contractID;
@@ -27,7 +27,6 @@ namespace NurseRostering.Tests
                 nrdb.Contracts.Add(new Contract { description = "Full" });
                 var part = nrdb.Contracts.Add(new Contract { description = "Part" });
                 nrdb.Available_Skills.Add(new Available_Skill { skill = "Head" });
-                nrdb.Available_Skills.Add(new Available_Skill { skill = "Nurse" });
                 nrdb.SaveChanges();
                 contractID = part.ID;
             }
@@ -36,25 +35,36 @@ namespace NurseRostering.Tests
 
             var form = new frmEmployee();
             form.Show();
-            Fill(form, "Μαρία Π.", "123456789");
+            Fill(form, "Μαρία Π.", " 012345678 ");
             Ui.Get<ComboBox>(form, "cbContract").SelectedItem = "Part";
-            var skills = Ui.Get<CheckedListBox>(form, "clbSkills");
-            skills.SetItemChecked(skills.Items.IndexOf("Head"), true);
-            skills.SetItemChecked(skills.Items.IndexOf("Nurse"), true);
             form.LoadPhoto(image);
             var texts = Ui.Answer(() => Ui.Call(form, "btnSave_Click"));
             Assert.Equal(new[] { "Ο υπάλληλος καταχωρήθηκε επιτυχώς." }, texts);
             Assert.Equal("", Ui.Get<TextBox>(form, "txtName").Text);
+            Fill(form, "Ελένη", "012345678");
+            Ui.Get<ComboBox>(form, "cbContract").SelectedIndex = 0;
+            Assert.Contains("Α.Φ.Μ.", Ui.Answer(() => Ui.Call(form, "btnSave_Click")).Single());
             form.Close();
 
             using (var nrdb = new NurseRosteringDB())
             {
                 Employee e = nrdb.Employees.Single();
                 Assert.Equal(contractID, e.contractID);
-                Assert.Equal(2, e.numberOfSkills);
+                Assert.Equal("012345678", e.afm);
+                Assert.Equal(0, e.numberOfSkills);
                 Assert.Equal(File.ReadAllBytes(image), e.photo);
-                Assert.Equal(new[] { "Head", "Nurse" }, nrdb.EmployeeSkills.Where(s => s.employeeID == 123456789).Select(s => s.de3iotexnia).OrderBy(s => s).ToArray());
-                Assert.Equal(e.ID + ", " + e.ID + ", " + contractID + ", 2, Head Nurse;", e.DataForInputFile());
+            }
+
+            var skills = new frmAddSkill();
+            skills.Show();
+            Ui.Get<ListBox>(skills, "lstSkills").SelectedItem = "Head";
+            Ui.Get<ComboBox>(skills, "cbEmployees").SelectedIndex = 0;
+            Assert.Contains("επιτυχώς", Ui.Answer(() => Ui.Call(skills, "btnAward_Click")).Single());
+            skills.Close();
+            using (var nrdb = new NurseRosteringDB())
+            {
+                Employee e = nrdb.Employees.Single();
+                Assert.Equal(e.ID + ", " + e.ID + ", " + contractID + ", 1, Head;", e.DataForInputFile());
             }
         }
 
