@@ -188,7 +188,11 @@ namespace NurseRostering.GUI
                         var emp = nrdb.Employees.Find(int.Parse(dgEdit.Rows[dgEditSR].Cells[0].Value.ToString()));
                         nrdb.Employees.Remove(emp);
                         nrdb.SaveChanges();
+                        // Mono's rebind puts its columns after the added photo column, so the columns are
+                        // made again as on load: ID first for Cells[0], the photo last.
+                        dgEdit.Columns.Clear();
                         dgEdit.DataSource = (from x in nrdb.Employees select x).OrderBy(x => x.ID).ToList();
+                        if (dgEdit.Columns.Count < 13) dgEdit.Columns.Add(new DataGridViewImageColumn { DataPropertyName = "photo" });
                         dgEditSR = -1;
                         MessageBox.Show("Η διαγραφή ολοκληρώθηκε επιτυχώς", "NurseRostering", 
                             MessageBoxButtons.OK, MessageBoxIcon.Information);

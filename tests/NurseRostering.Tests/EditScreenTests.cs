@@ -46,6 +46,7 @@ namespace NurseRostering.Tests
                     Empl_Des_Days_Off = { new Day_Off_Request { date = new DateTime(2026, 12, 20), weight = "4" } },
                     Empl_Des_Shifts_On = { new Shift_On_Request { date = new DateTime(2026, 12, 21), ShiftTypeID = "D", weight = "4" } },
                     Empl_Des_Shifts_Off = { new Shift_Off_Request { date = new DateTime(2026, 12, 22), ShiftTypeID = "N", weight = "4" } } });
+                nrdb.Employees.Add(new Employee { name = "Μαρία", afm = "333", amka = "3", dieu8unsi = "3", poli = "3", tk = "3", kinito = "3", email = "3" });
                 nrdb.EmployeeSkills.Add(new Skill { de3iotexnia = "Head", employeeID = 111 });
                 nrdb.SaveChanges();
             }
@@ -71,6 +72,8 @@ namespace NurseRostering.Tests
             grid.Rows[0].Cells[5].Value = "Οδός 2";
             Save(form);
             form.Refresh();
+            // A second delete in the same view takes the next nurse chosen, Μαρία, who has no photo.
+            DeleteRow(form, 1);
             DeleteRow(form, 1);
             form.Close();
 
