@@ -326,8 +326,11 @@ namespace NurseRostering.GUI
                     // one SaveChanges writes them all together.
                     nrdb.Entry(empl).State = EntityState.Modified;
                     nrdb.SaveChanges();
-                    // The pending lists are not cleared here. Only the nurse selection is unlocked
-                    // again.
+                    // Each request is written once: the context lets go of what it wrote, so the
+                    // lists and the nurse's collections are emptied as their clear buttons do, and
+                    // the nurse selection is unlocked again.
+                    foreach (var written in nrdb.ChangeTracker.Entries().ToList()) written.State = EntityState.Detached;
+                    btnClear_Work_Days_Click(sender, e); btnClear_Repo_Days_Click(sender, e); btnClear_Work_Shift_Click(sender, e); btnClear_Repo_Shift_Click(sender, e);
                     lstNosokomoi.Enabled = true;
                     MessageBox.Show("Η εγγραφή καταχωρήθηκε επιτυχώς.", "NurseRostering", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

@@ -41,13 +41,18 @@ namespace NurseRostering.Tests
             Ui.Call(form, "btnDel_Repo_Shift_Click");
             Assert.Empty(offShifts.Items);
             Assert.Contains("επιτυχώς", Ui.Answer(() => Ui.Call(form, "btnSubmit_Click")).Single());
+            // A second submit writes only what was added since; the written requests left the lists.
+            Ui.Call(form, "btnAdd_Repo_Shift_Click");
+            Assert.Contains("επιτυχώς", Ui.Answer(() => Ui.Call(form, "btnSubmit_Click")).Single());
+            foreach (string list in new[] { "lstWorking_Days", "lstRepo_Days", "lst_Req_Shift", "lst_Repo_Shift" })
+                Assert.Empty(Ui.Get<ListBox>(form, list).Items);
 
             using (var nrdb = new NurseRosteringDB())
             {
                 Assert.Equal(nurse + ", 2026-01-05, 0;", nrdb.Day_On_Requests.Single().ToString());
                 Assert.Equal(nurse + ", 2026-01-05, 0;", nrdb.Day_Off_Requests.Single().ToString());
                 Assert.Equal(nurse + ", 2026-01-05, D, 0;", nrdb.Shift_On_Requests.Single().ToString());
-                Assert.Equal(0, nrdb.Shift_Off_Requests.Count());
+                Assert.Equal(nurse + ", 2026-01-05, D, 0;", nrdb.Shift_Off_Requests.Single().ToString());
                 nrdb.Shift_Types.Add(new Shift_Type { tipos = "N", description = "Night", startTime = "22:00:00", endTime = "06:00:00" });
                 nrdb.Employees.Add(new Employee { name = "Ελένη", afm = "222", amka = "2", dieu8unsi = "2", poli = "2", tk = "2", kinito = "2", email = "2" });
                 nrdb.SaveChanges();
