@@ -199,7 +199,9 @@ namespace NurseRostering.GUI
         {
             int result = 0;
             // Descriptions must be unique because delete finds its record by description alone.
-            result = nrdb.Contracts.Count(x => x.description == txtContractName.Text);
+            // The name is compared as it is stored, trimmed.
+            string name = txtContractName.Text.Trim();
+            result = nrdb.Contracts.Count(x => x.description == name);
 
             if (result > 0)
             {
@@ -224,6 +226,9 @@ namespace NurseRostering.GUI
                     }
                     catch (Exception ex)
                     {
+                        // The contract that was not saved leaves the context, so a later save does
+                        // not write it again.
+                        nrdb.Entry(Simvolaio).State = System.Data.Entity.EntityState.Detached;
                         MessageBox.Show("Προέκυψε το παρακάτω σφάλμα " + ex + ".", "NurseRostering",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -481,9 +486,10 @@ namespace NurseRostering.GUI
             // the same items alphabetically because it is Sorted.
             this.ListOfUnWantedPatterns = (from UnWP in nrdb.Patterns select UnWP).Distinct().OrderBy(x => x.ID).ToList();
 
+            // A pattern already chosen stays only in the chosen list.
             foreach (InputData.Pattern listItem in this.ListOfUnWantedPatterns)
             {
-                lstUnwanted_List.Items.Add(listItem.ShiftType);
+                if (!lstUnwanted_Patterns.Items.Contains(listItem.ShiftType)) lstUnwanted_List.Items.Add(listItem.ShiftType);
             }
             lstUnwanted_List.Refresh();
 

@@ -231,9 +231,9 @@ namespace NurseRostering.GUI
 
         private void btnDel_Work_Shift_Click(object sender, EventArgs e)
         {
-            // This checks the text saved by the last selection, not SelectedIndex. After a
-            // selection has been made, the text stays set.
-            if (aitima_vardias_ergasias.Trim() != "")
+            // The text saved by the last selection stays set after a delete, so a request is
+            // removed only while one is selected in the list.
+            if (lst_Req_Shift.SelectedIndex > -1 && aitima_vardias_ergasias.Trim() != "")
             {
                 for (int x = 0; x < empl.Empl_Des_Shifts_On.Count; x++)
                 { if (empl.Empl_Des_Shifts_On[x].ToString() == aitima_vardias_ergasias) { empl.Empl_Des_Shifts_On.RemoveAt(x); } }
@@ -287,9 +287,8 @@ namespace NurseRostering.GUI
 
         private void btnDel_Repo_Shift_Click(object sender, EventArgs e)
         {
-            // As in the shift-on delete, the text saved by the last selection decides whether
-            // anything is removed.
-            if (aitima_vardias_repo.Trim() != "")
+            // As in the shift-on delete, a request is removed only while one is selected.
+            if (lst_Repo_Shift.SelectedIndex > -1 && aitima_vardias_repo.Trim() != "")
             {
                 for (int x = 0; x < empl.Empl_Des_Shifts_Off.Count; x++)
                 { if (empl.Empl_Des_Shifts_Off[x].ToString() == aitima_vardias_repo) { empl.Empl_Des_Shifts_Off.RemoveAt(x); } }
@@ -344,11 +343,13 @@ namespace NurseRostering.GUI
         private void EmfanisiNosokomwn()
         {
             // This local context shadows the nrdb field, so the employees loaded here are not
-            // tracked by the context that later saves them.
-            NurseRosteringDB nrdb = new NurseRosteringDB();
-            // The list box has Sorted set, so this ID order is lost. Items sort as text, which
-            // puts "10 ..." before "2 ...".
-            EmployeeList = nrdb.Employees.Select(emp => emp).OrderBy(x => x.ID).ToList();
+            // tracked by the context that later saves them. It is disposed once they are loaded.
+            using (NurseRosteringDB nrdb = new NurseRosteringDB())
+            {
+                // The list box has Sorted set, so this ID order is lost. Items sort as text, which
+                // puts "10 ..." before "2 ...".
+                EmployeeList = nrdb.Employees.Select(emp => emp).OrderBy(x => x.ID).ToList();
+            }
             foreach (Employee employee in EmployeeList)
             {
                 // This "ID name" text is what lstNosokomoi_SelectedIndexChanged parses back into

@@ -10,6 +10,8 @@ namespace NurseRostering.GUI
             {
                 components.Dispose();
             }
+            // The form's database context is released with the form.
+            if (disposing) nrdb.Dispose();
             base.Dispose(disposing);
         }
 

@@ -82,6 +82,9 @@ namespace NurseRostering.GUI
                 }
                 catch (Exception _excp)
                 {
+                    // The pattern that was not saved leaves the context, so a later submit does
+                    // not write it again.
+                    foreach (var failed in nrdb.ChangeTracker.Entries().ToList()) failed.State = System.Data.Entity.EntityState.Detached;
                     MessageBox.Show("Προέκυψε κάποιο απροσδόκητο σφάλμα. Η εγγραφή δεν πραγματοποιήθηκε. Σφάλμα: " + _excp.ToString(), "NurseRostering",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);

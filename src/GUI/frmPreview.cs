@@ -148,7 +148,7 @@ namespace NurseRostering.GUI
             dgShiftTypes.Columns[3].Width = (int)(dgShiftTypes.Width * 0.2);
             dgShiftTypes.Columns[4].Width = (int)(dgShiftTypes.Width * 0.2);
             dgShiftTypes.Columns[5].Width = (int)(dgShiftTypes.Width * 0.1);
-            dgShiftTypes.Columns[6].Width = dgShiftTypes.Width - (int)(dgShiftTypes.Width * 0.7);
+            dgShiftTypes.Columns[6].Width = dgShiftTypes.Width - (int)(dgShiftTypes.Width * 0.9);
 
             dgPatterns.Columns[0].Width = (int)(dgPatterns.Width * 0.1);
             dgPatterns.Columns[1].Width = (int)(dgPatterns.Width * 0.1);
@@ -217,7 +217,7 @@ namespace NurseRostering.GUI
             dgPat.Columns[1].Width = dgPat.Width - (int)(dgPat.Width * 0.2);
 
             dgEmployeeSkills.Columns[0].Width = (int)(dgEmployeeSkills.Width * 0.2);
-            dgEmployeeSkills.Columns[1].Width = dgEmployeeSkills.Width - (int)(dgEmployeeSkills.Width * 0.8);
+            dgEmployeeSkills.Columns[1].Width = dgEmployeeSkills.Width - (int)(dgEmployeeSkills.Width * 0.2);
             dgEmployeeSkills.Columns[2].Visible = false;
 
             //Set Headers

@@ -41,11 +41,6 @@ namespace NurseRostering.InputData
         public List<Shift_On_Request> Empl_Des_Shifts_On { get; set; }
         public List<Shift_Off_Request> Empl_Des_Shifts_Off { get; set; }
 
-        /// <summary>
-        /// Each Employee creates its own database context when constructed, even when it is never
-        /// written to the input file.
-        /// </summary>
-        private NurseRosteringDB nrdb = new NurseRosteringDB();
         private string komma = ", ";
         /// <summary>
         /// Constructor.
@@ -72,7 +67,11 @@ namespace NurseRostering.InputData
             skill.Clear();
             // Skills are matched on employeeID against the parsed afm, not against ID, so a skill
             // row must store the employee's afm to be picked up here.
-            skill = nrdb.EmployeeSkills.Select(o => o).Where(o => o.employeeID == empAfm).ToList();
+            // The context lives only for this query, not as long as the Employee.
+            using (NurseRosteringDB nrdb = new NurseRosteringDB())
+            {
+                skill = nrdb.EmployeeSkills.Select(o => o).Where(o => o.employeeID == empAfm).ToList();
+            }
             // Skill names are joined with single spaces; the trailing space is removed by Trim
             // when the line is built.
             foreach (Skill s in skill)

@@ -35,6 +35,14 @@ namespace NurseRostering.Tests
             foreach (string add in new[] { "btnAdd_Work_Day_Click", "btnAdd_Repo_Day_Click", "btnAdd_Work_Shift_Click", "btnAdd_Repo_Shift_Click" })
                 Ui.Call(form, add);
             Assert.Single(Ui.Answer(() => Ui.Call(form, "btnAdd_Work_Day_Click")));
+            // A delete with nothing selected, after the same request was deleted and added again,
+            // is refused and keeps the request, which the submit then writes.
+            var onShifts = Ui.Get<ListBox>(form, "lst_Req_Shift");
+            onShifts.SelectedIndex = 0;
+            Ui.Call(form, "btnDel_Work_Shift_Click");
+            Ui.Call(form, "btnAdd_Work_Shift_Click");
+            Assert.Contains("διαγραφή", Ui.Answer(() => Ui.Call(form, "btnDel_Work_Shift_Click")).Single());
+            Assert.Single(onShifts.Items);
             var offShifts = Ui.Get<ListBox>(form, "lst_Repo_Shift");
             Assert.Equal(nurse + ", 2026-01-05, D, 0", offShifts.Items[0]);
             offShifts.SelectedIndex = 0;
