@@ -30,7 +30,7 @@ namespace NurseRostering.InputData
         }
 
         /// <summary>
-        /// Metodos pou dhmiourgei ena String toy Shift_On_Request ixrhsimeuei sth diadikasia ebgrafw toy programmatos)
+        /// Metodos pou dhmiourgei ena String toy Shift_On_Request (xrhsimeuei sth diadikasia ebgrafw toy programmatos)
         /// </summary>
         /// <returns>To ekane antikeimeno se string</returns>
         public override string ToString()

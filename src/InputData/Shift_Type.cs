@@ -29,7 +29,7 @@ namespace NurseRostering.InputData
         {
         }
         /// <summary>
-        /// Metodos pou dhmiourgei ena String toy Shift_type (xrhsimeuei sth diadikasia ebgrafw toy programmatos)
+        /// Metodos pou dhmiourgei ena String toy Shift_Type (xrhsimeuei sth diadikasia ebgrafw toy programmatos)
         /// </summary>
         /// <returns>To ekane antikeimeno se string</returns>
         public override string ToString()
