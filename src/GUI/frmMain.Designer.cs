@@ -50,8 +50,8 @@ namespace NurseRostering.GUI
             this.btnEditShift = new System.Windows.Forms.Button();
             this.btnAddShift = new System.Windows.Forms.Button();
             this.gbManageRoster = new System.Windows.Forms.GroupBox();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnEditEmpSkills = new System.Windows.Forms.Button();
+            this.btnEditContract = new System.Windows.Forms.Button();
             this.btnReturnRecords = new System.Windows.Forms.Button();
             this.gbMainMenu.SuspendLayout();
             this.gbEmpMenu.SuspendLayout();
@@ -249,7 +249,7 @@ namespace NurseRostering.GUI
             this.btnReturnShift.TabIndex = 5;
             this.btnReturnShift.Text = "Επιστροφή στο κεντρικό μενού";
             this.btnReturnShift.UseVisualStyleBackColor = true;
-            this.btnReturnShift.Click += new System.EventHandler(this.btnReturnShift_Click_1);
+            this.btnReturnShift.Click += new System.EventHandler(this.btnReturnShift_Click);
             // 
             // btnEditShift
             // 
@@ -273,8 +273,8 @@ namespace NurseRostering.GUI
             // 
             // gbManageRoster
             // 
-            this.gbManageRoster.Controls.Add(this.button2);
-            this.gbManageRoster.Controls.Add(this.button1);
+            this.gbManageRoster.Controls.Add(this.btnEditEmpSkills);
+            this.gbManageRoster.Controls.Add(this.btnEditContract);
             this.gbManageRoster.Controls.Add(this.btnReturnRecords);
             this.gbManageRoster.Controls.Add(this.btnEditEmp);
             this.gbManageRoster.Location = new System.Drawing.Point(260, 335);
@@ -284,25 +284,25 @@ namespace NurseRostering.GUI
             this.gbManageRoster.TabStop = false;
             this.gbManageRoster.Visible = false;
             // 
-            // button2
+            // btnEditEmpSkills
             // 
-            this.button2.Location = new System.Drawing.Point(6, 97);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(230, 72);
-            this.button2.TabIndex = 10;
-            this.button2.Text = "Διαγραφή ειδικοτήτων που έχουν απονεμηθεί σε υπάλληλο";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnEditEmpSkills.Location = new System.Drawing.Point(6, 97);
+            this.btnEditEmpSkills.Name = "btnEditEmpSkills";
+            this.btnEditEmpSkills.Size = new System.Drawing.Size(230, 72);
+            this.btnEditEmpSkills.TabIndex = 10;
+            this.btnEditEmpSkills.Text = "Διαγραφή ειδικοτήτων που έχουν απονεμηθεί σε υπάλληλο";
+            this.btnEditEmpSkills.UseVisualStyleBackColor = true;
+            this.btnEditEmpSkills.Click += new System.EventHandler(this.btnEditEmpSkills_Click);
             // 
-            // button1
+            // btnEditContract
             // 
-            this.button1.Location = new System.Drawing.Point(6, 58);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(230, 33);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "Αλλαγή στοιχείων ή διαγραφή συμβολαίου";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnEditContract.Location = new System.Drawing.Point(6, 58);
+            this.btnEditContract.Name = "btnEditContract";
+            this.btnEditContract.Size = new System.Drawing.Size(230, 33);
+            this.btnEditContract.TabIndex = 9;
+            this.btnEditContract.Text = "Αλλαγή στοιχείων ή διαγραφή συμβολαίου";
+            this.btnEditContract.UseVisualStyleBackColor = true;
+            this.btnEditContract.Click += new System.EventHandler(this.btnEditContract_Click);
             // 
             // btnReturnRecords
             // 
@@ -448,12 +448,12 @@ namespace NurseRostering.GUI
         /// <summary>
         /// Button that opens menu to edit contract.
         /// </summary>
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnEditContract;
         
         /// <summary>
-        /// Button that opens menu to edit skillEmp.
+        /// Button that opens menu to edit employee skills.
         /// </summary>
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnEditEmpSkills;
         
         /// <summary>
         /// Button that opens the records handling panel.

@@ -59,30 +59,30 @@ namespace NurseRostering.GUI
 
         private void btnNewEmp_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEmployee();
-            Emp.Show();
+            var form = new frmEmployee();
+            form.Show();
             Hide();
             //Select the method that runs when the opened form closes.
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnDesiresEmp_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEmpWork();
-            Emp.Show();
+            var form = new frmEmpWork();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnSkills_Click(object sender, EventArgs e)
         {
-            var Emp = new frmAddSkill();
-            Emp.Show();
+            var form = new frmAddSkill();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
-        private void btnReturnShift_Click_1(object sender, EventArgs e)
+        private void btnReturnShift_Click(object sender, EventArgs e)
         {
             gbShiftMenu.Visible = false;
             gbMainMenu.Visible = true;
@@ -90,50 +90,50 @@ namespace NurseRostering.GUI
 
         private void btnUnwantedPatterns_Click(object sender, EventArgs e)
         {
-            var Emp = new frmUnwantedPatterns();
-            Emp.Show();
+            var form = new frmUnwantedPatterns();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnAddShift_Click(object sender, EventArgs e)
         {
-            var Emp = new frmNewShift();
-            Emp.Show();
+            var form = new frmNewShift();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnGroupUnwanted_Click(object sender, EventArgs e)
         {
-            var Emp = new frmNewPattern();
-            Emp.Show();
+            var form = new frmNewPattern();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnReqRoster_Click(object sender, EventArgs e)
         {
-            var Emp = new frmContracts();
-            Emp.Show();
+            var form = new frmContracts();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnCreateRoster_Click(object sender, EventArgs e)
         {
-            var Emp = new frmSchedulingPeriod();
-            Emp.Show();
+            var form = new frmSchedulingPeriod();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnManageRoster_Click(object sender, EventArgs e)
         {
-            var Emp = new frmChoice();
-            Emp.Show();
+            var form = new frmChoice();
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         /// <summary>
@@ -158,13 +158,13 @@ namespace NurseRostering.GUI
 
         private void btnEditShift_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEdit();
+            var form = new frmEdit();
             // Each edit button passes its own choiceDataTable value. It is 1 here, 2 for
             // contracts, 3 for employees and 4 for employee skills.
-            Emp.choiceDataTable = 1;
-            Emp.Show();
+            form.choiceDataTable = 1;
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnEditDelete_Click(object sender, EventArgs e)
@@ -173,31 +173,31 @@ namespace NurseRostering.GUI
             gbManageRoster.Visible = true;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnEditContract_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEdit();
-            Emp.choiceDataTable = 2;
-            Emp.Show();
+            var form = new frmEdit();
+            form.choiceDataTable = 2;
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
         private void btnEditEmp_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEdit();
-            Emp.choiceDataTable = 3;
-            Emp.Show();
+            var form = new frmEdit();
+            form.choiceDataTable = 3;
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnEditEmpSkills_Click(object sender, EventArgs e)
         {
-            var Emp = new frmEdit();
-            Emp.choiceDataTable = 4;
-            Emp.Show();
+            var form = new frmEdit();
+            form.choiceDataTable = 4;
+            form.Show();
             Hide();
-            Emp.FormClosing += KleisimoFormas;
+            form.FormClosing += KleisimoFormas;
         }
     }
 

@@ -17,7 +17,7 @@ namespace NurseRostering.Tests
             var screens = new (string handler, Type screen)[] {
                 ("btnNewEmp_Click", typeof(frmEmployee)), ("btnDesiresEmp_Click", typeof(frmEmpWork)),
                 ("btnSkills_Click", typeof(frmAddSkill)), ("btnEditEmp_Click", typeof(frmEdit)),
-                ("button1_Click", typeof(frmEdit)), ("button2_Click", typeof(frmEdit)),
+                ("btnEditContract_Click", typeof(frmEdit)), ("btnEditEmpSkills_Click", typeof(frmEdit)),
                 ("btnAddShift_Click", typeof(frmNewShift)), ("btnEditShift_Click", typeof(frmEdit)),
                 ("btnUnwantedPatterns_Click", typeof(frmUnwantedPatterns)), ("btnGroupUnwanted_Click", typeof(frmNewPattern)),
                 ("btnReqRoster_Click", typeof(frmContracts)), ("btnCreateRoster_Click", typeof(frmSchedulingPeriod)),
