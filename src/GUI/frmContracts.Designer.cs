@@ -19,7 +19,7 @@ namespace NurseRostering.GUI
             this.gbReq = new System.Windows.Forms.GroupBox();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnNewPattern = new System.Windows.Forms.Button();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.lstUnwanted_Patterns = new System.Windows.Forms.ListBox();
             this.btnClear_Unwanted_Pattern = new System.Windows.Forms.Button();
@@ -159,7 +159,7 @@ namespace NurseRostering.GUI
             // 
             // groupBox13
             // 
-            this.groupBox13.Controls.Add(this.button1);
+            this.groupBox13.Controls.Add(this.btnNewPattern);
             this.groupBox13.Controls.Add(this.groupBox6);
             this.groupBox13.Controls.Add(this.btnClear_Unwanted_Pattern);
             this.groupBox13.Controls.Add(this.groupBox5);
@@ -172,15 +172,15 @@ namespace NurseRostering.GUI
             this.groupBox13.TabStop = false;
             this.groupBox13.Text = "Ανεπιθύμητα πρότυπα εργασίας";
             // 
-            // button1
+            // btnNewPattern
             // 
-            this.button1.Location = new System.Drawing.Point(321, 152);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(95, 44);
-            this.button1.TabIndex = 8;
-            this.button1.Text = "Νέο πρότυπο";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnNewPattern.Location = new System.Drawing.Point(321, 152);
+            this.btnNewPattern.Name = "btnNewPattern";
+            this.btnNewPattern.Size = new System.Drawing.Size(95, 44);
+            this.btnNewPattern.TabIndex = 8;
+            this.btnNewPattern.Text = "Νέο πρότυπο";
+            this.btnNewPattern.UseVisualStyleBackColor = true;
+            this.btnNewPattern.Click += new System.EventHandler(this.btnNewPattern_Click);
             // 
             // groupBox6
             // 
@@ -768,7 +768,7 @@ namespace NurseRostering.GUI
             this.nudCons_Min_Weekends.Size = new System.Drawing.Size(68, 20);
             this.nudCons_Min_Weekends.TabIndex = 45;
             this.nudCons_Min_Weekends.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.nudCons_Min_Weekends.ValueChanged += new System.EventHandler(this.nudCons_Min_Weeknds_ValueChanged);
+            this.nudCons_Min_Weekends.ValueChanged += new System.EventHandler(this.nudCons_Min_Weekends_ValueChanged);
             // 
             // label24
             // 
@@ -1123,6 +1123,6 @@ namespace NurseRostering.GUI
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.ListBox lstContracts;
         public System.Windows.Forms.ToolStripMenuItem επιστροφήΣτοΚύριοΜενούToolStripMenuItem;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnNewPattern;
     }
 }

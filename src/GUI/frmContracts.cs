@@ -76,7 +76,7 @@ namespace NurseRostering.GUI
             }
         }
 
-        private void nudCons_Min_Weeknds_ValueChanged(object sender, EventArgs e)
+        private void nudCons_Min_Weekends_ValueChanged(object sender, EventArgs e)
         {
             if (!module.Validate((int)nudCons_Min_Weekends.Value, (int)nudCons_Max_Weekends.Value))
             {
@@ -197,11 +197,10 @@ namespace NurseRostering.GUI
 
         private void αποθήκευσηΣυμβολαίουToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int result = 0;
             // Descriptions must be unique because delete finds its record by description alone.
             // The name is compared as it is stored, trimmed.
             string name = txtContractName.Text.Trim();
-            result = nrdb.Contracts.Count(x => x.description == name);
+            int result = nrdb.Contracts.Count(x => x.description == name);
 
             if (result > 0)
             {
@@ -513,11 +512,11 @@ namespace NurseRostering.GUI
                     // The match is by description, which the save check keeps unique.
                     var recordToDelete = (from x in nrdb.Contracts where x.description == lstContracts.SelectedItem.ToString() select x).FirstOrDefault();
                     // A contract still referenced by any employee's contractID cannot be deleted.
-                    var Result1 = (from z in nrdb.Employees where z.contractID == recordToDelete.ID select z).Count();
-                    if (Result1 > 0)
+                    var employeeCount = (from z in nrdb.Employees where z.contractID == recordToDelete.ID select z).Count();
+                    if (employeeCount > 0)
                     {
                         MessageBox.Show("Το συμβόλαιο με αναγνωριστικό όνομα \"" + recordToDelete.description +
-                            "\" σχετίζεται με " + Result1 +
+                            "\" σχετίζεται με " + employeeCount +
                             " νοσοκόμους. Η διαγραφή του δεν είναι δυνατή.", "NurseRostering",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -548,15 +547,15 @@ namespace NurseRostering.GUI
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnNewPattern_Click(object sender, EventArgs e)
         {
             // Opens the pattern editor with its back button relabelled to return to this screen.
-            Form frwpat = new GUI.frmNewPattern();
-            ((GUI.frmNewPattern)frwpat).btnBack.Text = "Επιστροφή στη δημιουργία συμβολαίου";
-            frwpat.Show();
+            frmNewPattern newPattern = new frmNewPattern();
+            newPattern.btnBack.Text = "Επιστροφή στη δημιουργία συμβολαίου";
+            newPattern.Show();
             this.Hide();
             // Closing the editor brings this form back through KleisimoFormas.
-            frwpat.FormClosing += KleisimoFormas;
+            newPattern.FormClosing += KleisimoFormas;
 
         }
 
