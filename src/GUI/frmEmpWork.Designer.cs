@@ -62,7 +62,7 @@ namespace NurseRostering.GUI
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnCorrect = new System.Windows.Forms.Button();
             this.lstNosokomoi = new System.Windows.Forms.ListBox();
-            this.btnBack = new System.Windows.Forms.Button();
+            this.btnSubmit = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnNewShift = new System.Windows.Forms.Button();
             this.btnNewEmp = new System.Windows.Forms.Button();
@@ -568,15 +568,15 @@ namespace NurseRostering.GUI
             this.lstNosokomoi.TabIndex = 0;
             this.lstNosokomoi.SelectedIndexChanged += new System.EventHandler(this.lstNosokomoi_SelectedIndexChanged);
             // 
-            // btnBack
+            // btnSubmit
             // 
-            this.btnBack.Location = new System.Drawing.Point(718, 297);
-            this.btnBack.Name = "btnBack";
-            this.btnBack.Size = new System.Drawing.Size(189, 32);
-            this.btnBack.TabIndex = 29;
-            this.btnBack.Text = "Καταχώρηση επιλογών";
-            this.btnBack.UseVisualStyleBackColor = true;
-            this.btnBack.Click += new System.EventHandler(this.btnSubmit_Click);
+            this.btnSubmit.Location = new System.Drawing.Point(718, 297);
+            this.btnSubmit.Name = "btnSubmit";
+            this.btnSubmit.Size = new System.Drawing.Size(189, 32);
+            this.btnSubmit.TabIndex = 29;
+            this.btnSubmit.Text = "Καταχώρηση επιλογών";
+            this.btnSubmit.UseVisualStyleBackColor = true;
+            this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
             // btnCancel
             // 
@@ -586,7 +586,7 @@ namespace NurseRostering.GUI
             this.btnCancel.TabIndex = 30;
             this.btnCancel.Text = "Επιστροφή στο μενού διαχείρισης υπαλλήλων";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.button1_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnNewShift
             // 
@@ -616,7 +616,7 @@ namespace NurseRostering.GUI
             this.Controls.Add(this.btnNewEmp);
             this.Controls.Add(this.btnNewShift);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnBack);
+            this.Controls.Add(this.btnSubmit);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -683,7 +683,7 @@ namespace NurseRostering.GUI
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.ListBox lstNosokomoi;
-        private System.Windows.Forms.Button btnBack;
+        private System.Windows.Forms.Button btnSubmit;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.NumericUpDown nudDayOnReq;
         private System.Windows.Forms.Label label2;

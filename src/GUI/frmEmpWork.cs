@@ -362,24 +362,22 @@ namespace NurseRostering.GUI
         {
             if (lstNosokomoi.SelectedIndex > -1)
             {
-                int x = -1;
-                string name = "";
                 // Each nurse entry is "ID name", and only the first space separates the two, so "7
                 // A B" gives the ID "7" and the name "A B". Any change to the format at the
                 // item-building line must be mirrored here.
-                x = lstNosokomoi.SelectedItem.ToString().IndexOf(" ");
-                idNosokomou = lstNosokomoi.SelectedItem.ToString().Substring(0, x);
-                name = lstNosokomoi.SelectedItem.ToString().Substring(x+1);
+                int space = lstNosokomoi.SelectedItem.ToString().IndexOf(" ");
+                idNosokomou = lstNosokomoi.SelectedItem.ToString().Substring(0, space);
+                string name = lstNosokomoi.SelectedItem.ToString().Substring(space+1);
                 // The match needs both the ID and the name, so the result is taken only from
                 // EmployeeList as loaded by EmfanisiNosokomwn.
-                empl = EmployeeList.Find(xx => xx.ID == int.Parse(idNosokomou) && xx.name == name);
+                empl = EmployeeList.Find(emp => emp.ID == int.Parse(idNosokomou) && emp.name == name);
                 // The nurse list stays locked while requests are collected. It is unlocked only by
                 // btnCorrect when all four lists are empty, or after a successful submit.
                 lstNosokomoi.Enabled = false;
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
             GC.Collect();
