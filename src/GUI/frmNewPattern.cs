@@ -45,47 +45,44 @@ namespace NurseRostering.GUI
             // Picked items are joined in list order with single spaces and then trimmed, e.g.
             // items "N" and "M" give "N M".
             string types = "";
-            foreach (var cb in lstUnwanted_Patterns.Items)
+            foreach (var item in lstUnwanted_Patterns.Items)
             {
-                types += cb.ToString() + " ";
+                types += item.ToString() + " ";
             }
             // With nothing picked, nothing is saved.
             if (lstUnwanted_Patterns.Items.Count > 0)
             {
                 // The match is on the exact joined string, so order counts: "A B" and "B A" are
                 // different sequences and both can be stored.
-                int bt = nrdb.Patterns.Count(x => x.ShiftType == types.Trim());
-                if (bt > 0)
+                int existing = nrdb.Patterns.Count(x => x.ShiftType == types.Trim());
+                if (existing > 0)
                 {
-                    if (bt > 0)
-                    {
-                        MessageBox.Show("Υπάρχει ήδη μια εγγραφή στη βάση δεδομένων με αυτό το πρότυπο.", "NurseRostering",
-                                MessageBoxButtons.OK,
-                                MessageBoxIcon.Error);
-                        return;
-                    }
-                }                
+                    MessageBox.Show("Υπάρχει ήδη μια εγγραφή στη βάση δεδομένων με αυτό το πρότυπο.", "NurseRostering",
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                    return;
+                }
                 try
                 {
-                    Pattern outp = new Pattern();
+                    Pattern pattern = new Pattern();
                     // This counts the picked items, repeats included.
-                    outp.NumberOfShiftTypes = lstUnwanted_Patterns.Items.Count;
+                    pattern.NumberOfShiftTypes = lstUnwanted_Patterns.Items.Count;
                     // The weight stays in 0 to 20 because of the control's limits, and with no
                     // decimal places the cast loses nothing.
-                    outp.weight = (int)nudWUnWanted.Value;
-                    outp.ShiftType = types.Trim();
-                    nrdb.Patterns.Add(outp);
+                    pattern.weight = (int)nudWUnWanted.Value;
+                    pattern.ShiftType = types.Trim();
+                    nrdb.Patterns.Add(pattern);
                     nrdb.SaveChanges();
                     MessageBox.Show("Το πρότυπο ανεπιθύμητης εργασίας καταχωρήθηκε επιτυχώς.", "NurseRostering",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Information);
                 }
-                catch (Exception _excp)
+                catch (Exception ex)
                 {
                     // The pattern that was not saved leaves the context, so a later submit does
                     // not write it again.
                     foreach (var failed in nrdb.ChangeTracker.Entries().ToList()) failed.State = System.Data.Entity.EntityState.Detached;
-                    MessageBox.Show("Προέκυψε κάποιο απροσδόκητο σφάλμα. Η εγγραφή δεν πραγματοποιήθηκε. Σφάλμα: " + _excp.ToString(), "NurseRostering",
+                    MessageBox.Show("Προέκυψε κάποιο απροσδόκητο σφάλμα. Η εγγραφή δεν πραγματοποιήθηκε. Σφάλμα: " + ex.ToString(), "NurseRostering",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
                 }
@@ -121,11 +118,11 @@ namespace NurseRostering.GUI
 
         private void btnNewPattern_Click(object sender, EventArgs e)
         {
-            frmUnwantedPatterns frmNP = new frmUnwantedPatterns();
-            frmNP.btnExit.Text = " Επιστροφή στη διαχείριση προτύπων ανεπιθύμητης εργασίας";
-            frmNP.Show();
+            frmUnwantedPatterns unwantedPatterns = new frmUnwantedPatterns();
+            unwantedPatterns.btnExit.Text = " Επιστροφή στη διαχείριση προτύπων ανεπιθύμητης εργασίας";
+            unwantedPatterns.Show();
             this.Hide();
-            frmNP.FormClosing += new FormClosingEventHandler(KleisimoFormas);
+            unwantedPatterns.FormClosing += new FormClosingEventHandler(KleisimoFormas);
         }
         /// <summary>
         /// This runs when the child screen closes, so patterns created there appear in the list
