@@ -11,7 +11,7 @@ namespace NurseRostering.Database
             // The compiled model is cached beside the assembly, so the application folder must be
             // writable or caching fails.
             string assemblyFolder = Path.GetDirectoryName(this.GetType().Assembly.Location);
-            this.SetModelStore((DbModelStore)new DefaultDbModelStore(assemblyFolder));
+            this.SetModelStore(new DefaultDbModelStore(assemblyFolder));
             this.SetDatabaseInitializer(new SchemaInitializer());
         }
     }

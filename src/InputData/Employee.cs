@@ -57,33 +57,30 @@ namespace NurseRostering.InputData
 
         public string DataForInputFile()
         {
-            List<Skill> skill = new List<Skill>();
-            string x = "";
+            List<Skill> skills;
+            string skillNames = "";
 
             // afm must hold only digits within int range; any other value, including the empty
             // default, makes int.Parse throw before any output is built.
             int empAfm=int.Parse(afm);
 
-            skill.Clear();
             // Skills are matched on employeeID against the parsed afm, not against ID, so a skill
             // row must store the employee's afm to be picked up here.
             // The context lives only for this query, not as long as the Employee.
             using (NurseRosteringDB nrdb = new NurseRosteringDB())
             {
-                skill = nrdb.EmployeeSkills.Select(o => o).Where(o => o.employeeID == empAfm).ToList();
+                skills = nrdb.EmployeeSkills.Select(o => o).Where(o => o.employeeID == empAfm).ToList();
             }
             // Skill names are joined with single spaces; the trailing space is removed by Trim
             // when the line is built.
-            foreach (Skill s in skill)
-                x = x + s.de3iotexnia + " ";
+            foreach (Skill s in skills)
+                skillNames = skillNames + s.de3iotexnia + " ";
                 
             
             // ID is written twice, in the first two fields. numberOfSkills is written as stored
             // and is not checked against the skills actually found. Example: ID 7, contract 2, two
             // skills "A" and "B" give "7, 7, 2, 2, A B;".
-            string data = ID.ToString()+komma+ID.ToString()+ komma + contractID + komma + numberOfSkills +komma+ x.Trim()+";";
-
-            return data;
+            return ID.ToString()+komma+ID.ToString()+ komma + contractID + komma + numberOfSkills +komma+ skillNames.Trim()+";";
         }
 
         /// <summary>
