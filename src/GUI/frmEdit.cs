@@ -209,8 +209,8 @@ namespace NurseRostering.GUI
                         " και μη αναστρέψιμη. Θέλετε να συνεχίσετε;", "NurseRostering",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        var emply = nrdb.EmployeeSkills.Find(int.Parse(dgEdit.Rows[dgEditSR].Cells[0].Value.ToString()));
-                        nrdb.EmployeeSkills.Remove(emply);
+                        var skill = nrdb.EmployeeSkills.Find(int.Parse(dgEdit.Rows[dgEditSR].Cells[0].Value.ToString()));
+                        nrdb.EmployeeSkills.Remove(skill);
                         nrdb.SaveChanges();
                         dgEdit.DataSource = (from x in nrdb.EmployeeSkills select x).OrderBy(x => x.ID).ToList();
                         dgEditSR = -1;

@@ -59,7 +59,7 @@ namespace NurseRostering.GUI
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPreview));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox15 = new System.Windows.Forms.GroupBox();
-            this.dgPat = new System.Windows.Forms.DataGridView();
+            this.dgAvPatterns = new System.Windows.Forms.DataGridView();
             this.groupBox14 = new System.Windows.Forms.GroupBox();
             this.dgEmployeeSkills = new System.Windows.Forms.DataGridView();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
@@ -91,7 +91,7 @@ namespace NurseRostering.GUI
             this.αποθήκευσηΑλλαγώνToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1.SuspendLayout();
             this.groupBox15.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgPat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgAvPatterns)).BeginInit();
             this.groupBox14.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgEmployeeSkills)).BeginInit();
             this.groupBox13.SuspendLayout();
@@ -145,7 +145,7 @@ namespace NurseRostering.GUI
             // 
             // groupBox15
             // 
-            this.groupBox15.Controls.Add(this.dgPat);
+            this.groupBox15.Controls.Add(this.dgAvPatterns);
             this.groupBox15.Location = new System.Drawing.Point(253, 367);
             this.groupBox15.Name = "groupBox15";
             this.groupBox15.Size = new System.Drawing.Size(188, 168);
@@ -153,19 +153,19 @@ namespace NurseRostering.GUI
             this.groupBox15.TabStop = false;
             this.groupBox15.Text = "Πρότυπα";
             // 
-            // dgPat
+            // dgAvPatterns
             // 
-            this.dgPat.AllowUserToAddRows = false;
-            this.dgPat.AllowUserToDeleteRows = false;
+            this.dgAvPatterns.AllowUserToAddRows = false;
+            this.dgAvPatterns.AllowUserToDeleteRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.dgPat.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgPat.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgPat.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dgPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgPat.Location = new System.Drawing.Point(3, 16);
-            this.dgPat.Name = "dgPat";
-            this.dgPat.ReadOnly = true;
+            this.dgAvPatterns.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgAvPatterns.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgAvPatterns.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dgAvPatterns.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgAvPatterns.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgAvPatterns.Location = new System.Drawing.Point(3, 16);
+            this.dgAvPatterns.Name = "dgAvPatterns";
+            this.dgAvPatterns.ReadOnly = true;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(161)));
@@ -173,11 +173,11 @@ namespace NurseRostering.GUI
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgPat.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.dgPat.RowHeadersVisible = false;
-            this.dgPat.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgPat.Size = new System.Drawing.Size(182, 149);
-            this.dgPat.TabIndex = 0;
+            this.dgAvPatterns.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgAvPatterns.RowHeadersVisible = false;
+            this.dgAvPatterns.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgAvPatterns.Size = new System.Drawing.Size(182, 149);
+            this.dgAvPatterns.TabIndex = 0;
             // 
             // groupBox14
             // 
@@ -686,7 +686,7 @@ namespace NurseRostering.GUI
             this.Load += new System.EventHandler(this.frmPreview_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox15.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgPat)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgAvPatterns)).EndInit();
             this.groupBox14.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgEmployeeSkills)).EndInit();
             this.groupBox13.ResumeLayout(false);
@@ -752,7 +752,7 @@ namespace NurseRostering.GUI
         private System.Windows.Forms.GroupBox groupBox14;
         private System.Windows.Forms.DataGridView dgEmployeeSkills;
         private System.Windows.Forms.GroupBox groupBox15;
-        private System.Windows.Forms.DataGridView dgPat;
+        private System.Windows.Forms.DataGridView dgAvPatterns;
         private System.Windows.Forms.ToolStripMenuItem αποθήκευσηΑλλαγώνToolStripMenuItem;
     }
 }

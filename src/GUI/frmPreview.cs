@@ -128,7 +128,7 @@ namespace NurseRostering.GUI
             dgShiftOnReq.DataSource = Shift_On_Requests;
             dgShiftOffReq.DataSource = Shift_Off_Requests;
             dgShiftTypes.DataSource = Shift_Types;
-            dgPat.DataSource = AvPatterns;
+            dgAvPatterns.DataSource = AvPatterns;
             // EmpSkills is still empty here. The grid takes its columns from the element type, so
             // the column settings below for this grid work before any employee is picked.
             dgEmployeeSkills.DataSource = EmpSkills;
@@ -213,8 +213,8 @@ namespace NurseRostering.GUI
             // At 1287 px this column gets 1287 - 1261 = 26.
             dgContracts.Columns[43].Width = dgContracts.Width - (int)(dgEmployees.Width * 0.98);//Ανεπιθύμητα πρότυπα
 
-            dgPat.Columns[0].Width = (int)(dgPat.Width * 0.2);
-            dgPat.Columns[1].Width = dgPat.Width - (int)(dgPat.Width * 0.2);
+            dgAvPatterns.Columns[0].Width = (int)(dgAvPatterns.Width * 0.2);
+            dgAvPatterns.Columns[1].Width = dgAvPatterns.Width - (int)(dgAvPatterns.Width * 0.2);
 
             dgEmployeeSkills.Columns[0].Width = (int)(dgEmployeeSkills.Width * 0.2);
             dgEmployeeSkills.Columns[1].Width = dgEmployeeSkills.Width - (int)(dgEmployeeSkills.Width * 0.2);
@@ -268,7 +268,7 @@ namespace NurseRostering.GUI
             dgEmployeeSkills.Columns[1].HeaderText = "Ειδικότητα";
             dgEmployeeSkills.Columns[2].HeaderText = "Α.Φ.Μ.";
 
-            dgPat.Columns[1].HeaderText = "Πρότυπα";
+            dgAvPatterns.Columns[1].HeaderText = "Πρότυπα";
 
             dgDateSpecificCover.Columns[1].HeaderText = "Ημέρα";
             dgDateSpecificCover.Columns[2].HeaderText = "Βάρδια";
@@ -379,13 +379,11 @@ namespace NurseRostering.GUI
             // Row -1 is the header row.
             if (e.RowIndex != -1)
             {
-                int empCoordAFM;
                 // Both cells must hold integer text. An empty or non-numeric cell throws here,
                 // before any list is cleared.
-                empCoordAFM = int.Parse(dgEmployees.Rows[e.RowIndex].Cells[4].Value.ToString());
+                int empAfm = int.Parse(dgEmployees.Rows[e.RowIndex].Cells[4].Value.ToString());
 
-                int empID;
-                empID = int.Parse(dgEmployees.Rows[e.RowIndex].Cells[0].Value.ToString());
+                int empID = int.Parse(dgEmployees.Rows[e.RowIndex].Cells[0].Value.ToString());
 
                 EmpSkills.Clear();
                 Day_On_Requests.Clear();
@@ -395,7 +393,7 @@ namespace NurseRostering.GUI
 
                 // Skills are matched on the value in column 4, while the requests below are
                 // matched on the ID in column 0.
-                EmpSkills = nrdb.EmployeeSkills.Select(x => x).Where(x => x.employeeID == empCoordAFM).ToList();
+                EmpSkills = nrdb.EmployeeSkills.Select(x => x).Where(x => x.employeeID == empAfm).ToList();
 
                 // There is no date filter here, so the request grids show every request of this
                 // employee, not only those in the current period.
@@ -467,7 +465,7 @@ namespace NurseRostering.GUI
                 startDate = Convert.ToDateTime(dgSchedulingPeriod.Rows[e.RowIndex].Cells[2].Value.ToString());
                 endDate = Convert.ToDateTime(dgSchedulingPeriod.Rows[e.RowIndex].Cells[3].Value.ToString());
 
-                List<Scheduling_Period> schedPer = new List<Scheduling_Period>();
+                List<Scheduling_Period> schedPer;
 
                 Day_On_Requests.Clear();
                 Day_Off_Requests.Clear();

@@ -40,7 +40,7 @@ namespace NurseRostering.Tests
             var form = new frmPreview();
             form.Show();
             string[] grids = { "dgContracts", "dgDateSpecificCover", "dgDayOfWeekCover", "dgDayOnReq", "dgDayOffReq", "dgEmployees",
-                "dgSkills", "dgPatterns", "dgSchedulingPeriod", "dgShiftOnReq", "dgShiftOffReq", "dgShiftTypes", "dgPat" };
+                "dgSkills", "dgPatterns", "dgSchedulingPeriod", "dgShiftOnReq", "dgShiftOffReq", "dgShiftTypes", "dgAvPatterns" };
             foreach (string g in grids)
                 Assert.True(Ui.Get<DataGridView>(form, g).Rows.Count > 0, g);
             string[] requests = { "dgDayOnReq", "dgDayOffReq", "dgShiftOnReq", "dgShiftOffReq" };
